@@ -185,7 +185,7 @@ namespace JalmeNix.people
         /// <param name="e"></param>
         private void lab_add_Click(object sender, EventArgs e)
         {
-            AddForm afrom = new AddForm();      //新建示例化会员界面
+            sales.AddVIPForm afrom = new sales.AddVIPForm();      //新建示例化会员界面
             afrom.Show();                       //调用显示窗口方法
         }
 

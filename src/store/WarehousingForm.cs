@@ -1,6 +1,4 @@
 using JalmeNix.count;
-using JalmeNix.employee;
-using JalmeNix.manager;
 using JalmeNix.people;
 using System;
 using System.Data;
