@@ -262,7 +262,7 @@ namespace JalmeNix
                 // after it.
                 cb_VIP.SelectedIndex = 0;
                 SerialNumber();
-                date_sales.Text = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.ms");
+                date_sales.Value = DateTime.Now;
             }
             catch (Exception ex)
             {
