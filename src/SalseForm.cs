@@ -54,7 +54,8 @@ namespace JalmeNix
             //      时间代表：日期，交易流水号
             string Date = date_sales.Text.ToString();  //历史时间
 
-            VIPID = cb_VIP.Text.ToString();
+            // Index 0 is the placeholder 选择会员, which means no member, as an empty box does.
+            VIPID = cb_VIP.SelectedIndex > 0 ? cb_VIP.Text.ToString() : "";
 
             //2.添加数据到数据库
             //3.对应表：Sales
@@ -484,6 +485,10 @@ namespace JalmeNix
                 ListViewItem item = lv_sales.SelectedItems[0];
                 if (item != null)
                 {
+                    // The removed line leaves the total and the rows counted by i.
+                    money = money - double.Parse(item.SubItems[2].Text) * int.Parse(item.SubItems[5].Text);
+                    lbl_money.Text = "￥" + money;
+                    i = i - 1;
                     lv_sales.Items.Remove(item);
                 }
             }

@@ -184,6 +184,7 @@ namespace JalmeNix.sales
             {
                 MessageBox.Show("请联系管理员处理异常！\n异常原因：\n" + ex.Message);
             }
+            DiscountForm.Money = 0;//抵现只用于本单
             MessageBox.Show("已结账！此页面关闭");
             this.Close();
         }

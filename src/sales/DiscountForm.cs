@@ -37,6 +37,7 @@ namespace JalmeNix.sales
                 else
                 {
                     amount = salseForm.Integral * 0.1;
+                    salseForm.Integral = 0;//积分已清零，结账时不再计入
                     MessageBox.Show("成功抵现！");
                 }
             }
