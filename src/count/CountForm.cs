@@ -437,6 +437,9 @@ namespace JalmeNix.count
         #region 按小票统计
         private void 按小票统计ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // The per-receipt list in lv_eto1 is the one the query button fills.
+            but_seclet_Click(sender, e);
+            lb_type.Text = "按小票统计";
         }
         #endregion
         #region 按汇总统计
