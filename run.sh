@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # Builds JalmeNix and starts what it needs: the SQL Server stand-in (stubs/SqlServer) on the
-# port of App.config, and an X display (Xvfb :99) when none is set.
+# port of App.config, the SetBak stand-in (stubs/SetBak) where 数据备份 starts it, and an X
+# display (Xvfb :99) when none is set.
 #   bash run.sh start   starts the program on the database file SuperMarket.db (made on first start)
 #   bash run.sh test    runs the tests on a fresh database file
 set -euo pipefail
@@ -10,6 +11,12 @@ port=$(sed -n 's/.*Data Source=127\.0\.0\.1,\([0-9]*\);.*/\1/p' App.config)
 
 dotnet build JalmeNix.csproj -nologo -v q
 dotnet build stubs/SqlServer/SqlServer.csproj -nologo -v q
+dotnet build stubs/SetBak/SetBak.csproj -nologo -v q
+# BackupsForm starts SetBak at a fixed Windows path; Mono looks for it without the drive letter.
+setbak="/超市管理系统——5.24修改/备份源码2/SetBak/bin/Debug"
+mkdir -p "$setbak"
+cp stubs/SetBak/bin/Debug/net48/SetBak.exe "$setbak/"
+export MONO_IOMAP=all
 
 pids=()
 trap 'for p in "${pids[@]}"; do kill "$p" 2>/dev/null || true; done' EXIT
@@ -22,10 +29,13 @@ if [ -z "${DISPLAY:-}" ]; then
 fi
 
 if [ "$mode" = test ]; then
-    db=$(mktemp -d)/SuperMarket.db
+    tmp=$(mktemp -d)
+    trap 'for p in "${pids[@]}"; do kill "$p" 2>/dev/null || true; done; rm -rf "$tmp"' EXIT
+    db=$tmp/SuperMarket.db
 else
     db=$PWD/SuperMarket.db
 fi
+export SUPERMARKET_DB=$db
 dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll --port "$port" --db "$db" --schema db/SuperMarket.sql &
 pids+=($!)
 for _ in $(seq 1 100); do
@@ -36,5 +46,5 @@ done
 if [ "$mode" = test ]; then
     dotnet test tests/JalmeNix.Tests -nologo
 else
-    MONO_IOMAP=all mono bin/Debug/net48/JalmeNix.exe
+    mono bin/Debug/net48/JalmeNix.exe
 fi

@@ -98,9 +98,9 @@ namespace JalmeNix.people
             try
             {
                 // Order matters: the grid must be filled before Selected reads row 0, and Selected
-                // must set txt_cardID before the two sales queries read it.
-                DgvVip();           //查询所有会员
-                Selected();         //查询会员基本信息
+                // must set txt_cardID before the two sales queries read it. The 全部 query fills
+                // the grid in the layout that Selected and dgv_Vip_CellClick read, then calls Selected.
+                btn_select_Click(sender, e);    //查询所有会员及其基本信息
                 DgvVipSales();      //查询会员销售记录
                 LastSalesTime();    //查询会员最后消费时间
                 LoadRole();         //设置权限
