@@ -25,7 +25,7 @@ if [ -z "${DISPLAY:-}" ]; then
     Xvfb :99 -screen 0 1600x1000x24 >/dev/null 2>&1 &
     pids+=($!)
     export DISPLAY=:99
-    sleep 1
+    for _ in $(seq 1 50); do [ -e /tmp/.X11-unix/X99 ] && break; sleep 0.1; done
 fi
 
 if [ "$mode" = test ]; then
