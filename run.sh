@@ -19,7 +19,8 @@ cp stubs/SetBak/bin/Debug/net48/SetBak.exe "$setbak/"
 export MONO_IOMAP=all
 
 pids=()
-trap 'for p in "${pids[@]}"; do kill "$p" 2>/dev/null || true; done' EXIT
+tmp=
+trap 'for p in "${pids[@]}"; do kill "$p" 2>/dev/null || true; done; [ -z "$tmp" ] || rm -rf "$tmp"' EXIT
 
 if [ -z "${DISPLAY:-}" ]; then
     Xvfb :99 -screen 0 1600x1000x24 >/dev/null 2>&1 &
@@ -30,7 +31,6 @@ fi
 
 if [ "$mode" = test ]; then
     tmp=$(mktemp -d)
-    trap 'for p in "${pids[@]}"; do kill "$p" 2>/dev/null || true; done; rm -rf "$tmp"' EXIT
     db=$tmp/SuperMarket.db
 else
     db=$PWD/SuperMarket.db
