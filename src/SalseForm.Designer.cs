@@ -690,12 +690,6 @@ namespace JalmeNix
             // 
             // menuStrip1
             // 
-            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.f3ToolStripMenuItem,
-            this.f5ToolStripMenuItem,
-            this.deleteToolStripMenuItem,
-            this.f2ToolStripMenuItem,
-            this.f1ToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(1356, 25);
@@ -858,6 +852,12 @@ namespace JalmeNix
             this.Controls.Add(this.panel2);
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.label1);
+            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.f3ToolStripMenuItem,
+            this.f5ToolStripMenuItem,
+            this.deleteToolStripMenuItem,
+            this.f2ToolStripMenuItem,
+            this.f1ToolStripMenuItem});
             this.Controls.Add(this.menuStrip1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));

@@ -160,8 +160,6 @@ namespace JalmeNix.sales
             // menuStrip1
             // 
             this.menuStrip1.Dock = System.Windows.Forms.DockStyle.None;
-            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItem1});
             this.menuStrip1.Location = new System.Drawing.Point(257, 444);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(202, 24);
@@ -235,6 +233,8 @@ namespace JalmeNix.sales
             this.Controls.Add(this.lbl_Money);
             this.Controls.Add(this.lbl_Discount);
             this.Controls.Add(this.label1);
+            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripMenuItem1});
             this.Controls.Add(this.menuStrip1);
             this.MainMenuStrip = this.menuStrip1;
             this.Name = "AccountsForm";

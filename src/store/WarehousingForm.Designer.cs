@@ -593,9 +593,6 @@ namespace JalmeNix.store
             // menuStrip1
             // 
             this.menuStrip1.Dock = System.Windows.Forms.DockStyle.None;
-            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.f5ToolStripMenuItem,
-            this.f3ToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(564, 110);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(74, 25);
@@ -618,6 +615,9 @@ namespace JalmeNix.store
             this.f3ToolStripMenuItem.Size = new System.Drawing.Size(33, 21);
             this.f3ToolStripMenuItem.Text = "F3";
             this.f3ToolStripMenuItem.Click += new System.EventHandler(this.f3ToolStripMenuItem_Click);
+            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.f5ToolStripMenuItem,
+            this.f3ToolStripMenuItem});
             // 
             // dgv_Goods
             // 

@@ -88,6 +88,19 @@ namespace JalmeNix.Tests
         }
 
         [Fact]
+        public void Intake_F3AddsTheStock()
+        {
+            WarehousingForm store = new WarehousingForm();
+            Ui.Open(store);
+            string barcode = Ui.Control<TextBox>(store, "txt_Barcode").Text;
+            int stock = Count("select Quantity from Goods where BarCode=@p0", barcode);
+            TextBox quantity = Ui.Control<TextBox>(store, "txt_quantity");
+            quantity.Text = "2";
+            Ui.Messages(() => Assert.True(Ui.Key(store, quantity, Keys.F3)));
+            Assert.Equal(stock + 2, Count("select Quantity from Goods where BarCode=@p0", barcode));
+        }
+
+        [Fact]
         public void StockQuery_ListsGoodsAndNarrowsByBarcodeOrName()
         {
             QuerForm quer = new QuerForm();

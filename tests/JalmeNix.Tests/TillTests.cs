@@ -154,6 +154,28 @@ namespace JalmeNix.Tests
         }
 
         [Fact]
+        public void Keys_ScanWithF3_LookUpTheMemberWithF2_AndGiveChangeWithF4()
+        {
+            TextBox input = Get<TextBox>("txt_select");
+            input.Text = Cola;
+            Assert.True(Ui.Key(till, input, Keys.F3));
+            Assert.Single(Get<ListView>("lv_sales").Items);
+            Assert.Equal("", input.Text);
+
+            Get<ComboBox>("cb_VIP").SelectedItem = "13800000001";
+            Assert.True(Ui.Key(till, input, Keys.F2));
+            Assert.Equal("王芳", Get<TextBox>("txt_VIPname").Text);
+
+            Assert.Empty(Ui.Messages(() => Ui.Key(till, input, Keys.F5)));
+            AccountsForm accounts = Application.OpenForms.OfType<AccountsForm>().Last();
+            TextBox cash = Ui.Control<TextBox>(accounts, "txt_collect");
+            cash.Text = "10";
+            Assert.True(Ui.Key(accounts, cash, Keys.F4));
+            // One cola at the gold card's 0.7 is 2.45.
+            Assert.Equal((10 - 2.45).ToString(), Ui.Control<TextBox>(accounts, "txt_odd").Text);
+        }
+
+        [Fact]
         public void CashedPoints_CutThisSaleOnly_AndDoNotComeBack()
         {
             ChooseMember("13800000001");

@@ -57,6 +57,16 @@ namespace JalmeNix.Tests
             form.GetType().GetMethod(handler, Private).Invoke(form, new object[] { null, args ?? EventArgs.Empty });
         }
 
+        /// <summary>
+        /// Gives a key pressed in the box to the form's own key handling, which runs the menu item
+        /// whose ShortcutKeys it is. Returns whether the form took the key.
+        /// </summary>
+        public static bool Key(Form form, Control box, Keys key)
+        {
+            object[] args = { Message.Create(box.Handle, 0x100, IntPtr.Zero, IntPtr.Zero), key };
+            return (bool)typeof(Form).GetMethod("ProcessCmdKey", Private).Invoke(form, args);
+        }
+
         /// <summary>Shows the form, running its Load handler, and returns the messages it showed.</summary>
         public static List<string> Open(Form form)
         {
