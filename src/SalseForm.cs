@@ -23,8 +23,8 @@ namespace JalmeNix
         public static string VIPID;     //会员的账号
         public static string VIPName;   //会员名 
         /// <summary>
-        /// A value of 1 means full price. Checkout does not reset it, so the last member's rate
-        /// stays in force until F2 looks up another member.
+        /// A value of 1 means full price. F2 sets the member's rate, and checkout puts it back to 1
+        /// once the sale is written.
         /// </summary>
         public static double Discount = 1;   //折扣   
         public static double VIPmoney;       //会员总消费
@@ -139,6 +139,7 @@ namespace JalmeNix
             txt_VIPname.Text = "";
             txt_discount.Text = "";
             txt_integral.Text = "";
+            Discount = 1;
         }
 
         private void LoadVIPList()

@@ -154,6 +154,21 @@ namespace JalmeNix.Tests
         }
 
         [Fact]
+        public void AfterAMemberSale_ASaleWithoutMemberIsAtFullPrice()
+        {
+            ChooseMember("13800000001");
+            Scan(Cola);
+            Ui.Messages(() => Ui.Click(Settle(10), "btn_stamp_Click"));
+
+            Assert.Equal("选择会员", Get<ComboBox>("cb_VIP").SelectedItem);
+            Scan(Noodles);
+            int serial = salseForm.SerialID;
+            Settle(5);
+            var sale = Ui.Query("select VIPID,Discount,SalePrice,Money from Sales where SerialID=@p0", serial).Rows[0];
+            Assert.Equal(new object[] { DBNull.Value, 1.0, 3.0, 3.0 }, sale.ItemArray);
+        }
+
+        [Fact]
         public void Keys_ScanWithF3_LookUpTheMemberWithF2_AndGiveChangeWithF4()
         {
             TextBox input = Get<TextBox>("txt_select");
