@@ -17,7 +17,7 @@ setbak="/超市管理系统——5.24修改/备份源码2/SetBak/bin/Debug"
 mkdir -p "$setbak"
 cp stubs/SetBak/bin/Debug/net48/SetBak.exe "$setbak/"
 export MONO_IOMAP=all
-# Captions set in 宋体 are drawn in AR PL UMing CN (fonts.conf).
+# The Chinese of the captions is drawn in AR PL UMing CN (fonts.conf).
 export FONTCONFIG_FILE=$PWD/fonts.conf
 
 pids=()
