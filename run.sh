@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Builds JalmeNix and starts what it needs: the SQL Server stand-in (stubs/SqlServer) on the
-# port of App.config, the SetBak stand-in (stubs/SetBak) where 数据备份 starts it, and an X
-# display (Xvfb :99) when none is set.
+# port of App.config, the SetBak stand-in (stubs/SetBak) beside the program, where 数据备份
+# starts it, and an X display (Xvfb :99) when none is set.
 #   bash run.sh start   starts the program on the database file SuperMarket.db (made on first start)
 #   bash run.sh test    runs the tests on a fresh database file
 set -euo pipefail
@@ -12,11 +12,8 @@ port=$(sed -n 's/.*Data Source=127\.0\.0\.1,\([0-9]*\);.*/\1/p' App.config)
 dotnet build JalmeNix.csproj -nologo -v q
 dotnet build stubs/SqlServer/SqlServer.csproj -nologo -v q
 dotnet build stubs/SetBak/SetBak.csproj -nologo -v q
-# BackupsForm starts SetBak at a fixed Windows path; Mono looks for it without the drive letter.
-setbak="/超市管理系统——5.24修改/备份源码2/SetBak/bin/Debug"
-mkdir -p "$setbak"
-cp stubs/SetBak/bin/Debug/net48/SetBak.exe "$setbak/"
-export MONO_IOMAP=all
+# BackupsForm starts SetBak.exe from the program's folder (the test project copies it to its own).
+cp stubs/SetBak/bin/Debug/net48/SetBak.exe bin/Debug/net48/
 # The Chinese of the captions is drawn in AR PL UMing CN (fonts.conf).
 export FONTCONFIG_FILE=$PWD/fonts.conf
 

@@ -68,6 +68,12 @@ namespace JalmeNix
         /// <param name="e"></param>
         private void tsbtn_add_Click(object sender, EventArgs e)
         {
+            //未选中员工行或选中空白新行时不做处理
+            if (dgv_empolyee.SelectedRows.Count == 0 || dgv_empolyee.SelectedRows[0].IsNewRow)
+            {
+                MessageBox.Show("必填项不能为空");
+                return;
+            }
             //记录当前信息
             string name = dgv_empolyee.SelectedRows[0].Cells[1].Value.ToString();
             string id = dgv_empolyee.SelectedRows[0].Cells[2].Value.ToString();
@@ -104,8 +110,9 @@ namespace JalmeNix
                         // throws, the employee row stays added.
                         MessageBox.Show("员工信息已添加成功!");
                         //向UserLogin表添加数据
-                        string sql_empid=string.Format("select EmployeeID 员工ID from employee where EmployeeName='{0}'", SqlText(name));
-                        // The new employee's ID is found by name and becomes the UserID of the
+                        string sql_empid=string.Format("select EmployeeID 员工ID from employee where EmployeeName='{0}' order by EmployeeID desc", SqlText(name));
+                        // The new employee's ID is found by name, the highest first, since an
+                        // older employee may have the same name, and becomes the UserID of the
                         // login row. If no row comes back, Rows[0] throws and the message below is
                         // shown.
                         DataTable detable = new DataTable();
@@ -148,6 +155,12 @@ namespace JalmeNix
         /// <param name="e"></param>
         private void tsbtn_update_Click(object sender, EventArgs e)
         {
+            //未选中员工行或选中空白新行时不做处理
+            if (dgv_empolyee.SelectedRows.Count == 0 || dgv_empolyee.SelectedRows[0].IsNewRow)
+            {
+                MessageBox.Show("必填项不能为空");
+                return;
+            }
             //记录当前信息
             string empolyeeid = dgv_empolyee.SelectedRows[0].Cells[0].Value.ToString();
             string name = dgv_empolyee.SelectedRows[0].Cells[1].Value.ToString();
@@ -214,6 +227,11 @@ namespace JalmeNix
         /// <param name="e"></param>
         private void tsbtn_delet_Click(object sender, EventArgs e)
         {
+            //未选中员工行或选中空白新行时不做处理
+            if (dgv_empolyee.SelectedRows.Count == 0 || dgv_empolyee.SelectedRows[0].IsNewRow)
+            {
+                return;
+            }
             //记录当前ID
             string empolyeeid = dgv_empolyee.SelectedRows[0].Cells[0].Value.ToString();
             try

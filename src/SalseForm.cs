@@ -52,6 +52,8 @@ namespace JalmeNix
             //      作为销售商品的标准
             //      添加到数据表中的理论依据
             //      时间代表：日期，交易流水号
+            // The picker is set to now, so a till left open past midnight stamps today's date.
+            date_sales.Value = DateTime.Now;
             string Date = date_sales.Text.ToString();  //历史时间
 
             // Index 0 is the placeholder 选择会员, which means no member, as an empty box does.
@@ -163,12 +165,13 @@ namespace JalmeNix
         }
 
         /// <summary>
-        /// Every row is read and the last one returned wins, so the result is that serial + 1. If
-        /// Sales is empty, SerialID keeps its current static value, which gives 1 on a fresh start.
+        /// Every row is read in serial order and the last one wins, so the result is the highest
+        /// serial + 1. If Sales is empty, SerialID keeps its current static value, which gives 1 on
+        /// a fresh start.
         /// </summary>
         private void SerialNumber()
         {
-            string sql = "select SerialID 流水号 from Sales";
+            string sql = "select SerialID 流水号 from Sales order by SerialID";
             SqlDataReader dr = DBhelper.GetDataReader(sql);
             while (dr.Read())
             {
@@ -415,11 +418,15 @@ namespace JalmeNix
             }
             catch (Exception ex)
             {
+                // A member that is not found gets no member's name, rate or points.
+                VIPName = "";
+                Discount = 1;
+                Integral = 0;
                 MessageBox.Show("请联系管理员处理异常！\n异常原因：\n" + ex.Message);
             }
 
-            // This runs after the catch, so if the lookup fails the boxes show the values from the
-            // previous member.
+            // This runs after the catch, so if the lookup fails the boxes show full price and no
+            // points.
             txt_VIPname.Text = VIPName;
             txt_discount.Text = Discount.ToString();
             txt_integral.Text = Integral.ToString();
@@ -513,15 +520,16 @@ namespace JalmeNix
                     int posSign = lv_sales.Items.Count;//获取listView向上标志
                     //3.修改当前行的数量
                     //4.获取当前商品的单价
+                    int before = int.Parse(lv_sales.Items[posSign - 1].SubItems[5].Text);//已计入的数量
                     lv_sales.Items[posSign - 1].SubItems[5].Text = num.ToString();
                     //将数量插入ListView数据表中
                     double price = double.Parse(lv_sales.Items[posSign - 1].SubItems[2].Text);
                     //设计一个判断，用来判断有没有第一次追加
                     if (posSign != 1)
                     {
-                        // For example, price 3.5 and num 4: 3.5 was already counted at lookup, so
-                        // 3.5 * 3 = 10.5 is added, making 14 for the row.
-                        money = money + price * (num - 1);//已计入一件，再加上其余数量
+                        // For example, price 3.5 and num 4 on a row counted at 1: 3.5 * 3 = 10.5 is
+                        // added, making 14 for the row; a second entry of 2 then takes 7 off.
+                        money = money + price * (num - before);//已计入的数量之外，再加上其余数量
                         lbl_money.Text = "￥" + money;
                     }
                     else

@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.IO;
 using System.Windows.Forms;
 
 namespace JalmeNix.admin
@@ -13,11 +14,18 @@ namespace JalmeNix.admin
 
         private void btn_Backups_Click(object sender, EventArgs e)
         {
-            // Starts the backup tool as a separate process; this form neither waits for it nor
-            // checks its result.
-            Process p = new Process();
-            p.StartInfo.FileName = @"F:\超市管理系统——5.24修改\备份源码2\SetBak\bin\Debug\SetBak.exe";
-            p.Start(); //开启进程   
+            // Starts the backup tool, which ships beside this program, as a separate process;
+            // this form neither waits for it nor checks its result.
+            try
+            {
+                Process p = new Process();
+                p.StartInfo.FileName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SetBak.exe");
+                p.Start(); //开启进程   
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("请联系管理员处理异常！\n异常原因：\n" + ex.Message);
+            }
         }
 
         private void btn_Restore_Click(object sender, EventArgs e)

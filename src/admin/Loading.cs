@@ -86,7 +86,8 @@ namespace JalmeNix.admin
             Screen[] sc;
             sc = Screen.AllScreens;
             this.Cursor = new Cursor(Cursor.Current.Handle);
-            Cursor.Clip = sc[0].Bounds;
+            // An empty rectangle releases the clip, so the cursor reaches every screen again.
+            Cursor.Clip = Rectangle.Empty;
         }
 
 

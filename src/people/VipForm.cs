@@ -97,13 +97,14 @@ namespace JalmeNix.people
             cbb_type.SelectedIndex = 0;     //设置默认值为“全部”
             try
             {
+                // LoadRole runs first, so a failed query below cannot leave the icons enabled.
+                LoadRole();         //设置权限
                 // Order matters: the grid must be filled before Selected reads row 0, and Selected
-                // must set txt_cardID before the two sales queries read it. The 全部 query fills
-                // the grid in the layout that Selected and dgv_Vip_CellClick read, then calls Selected.
-                btn_select_Click(sender, e);    //查询所有会员及其基本信息
+                // must set txt_cardID before the two sales queries read it.
+                DgvVip();           //查询所有会员
+                Selected();         //查询会员基本信息
                 DgvVipSales();      //查询会员销售记录
                 LastSalesTime();    //查询会员最后消费时间
-                LoadRole();         //设置权限
             }
             catch (Exception ex)
             {
@@ -116,9 +117,9 @@ namespace JalmeNix.people
         /// </summary>
         private void Selected()
         {
-            // Column indexes follow the layout of the queries in btn_select_Click: 0 card, 1 name,
-            // 3 points, 4 total spent, 5 birthday, 7 phone. Any change to those select lists must
-            // be mirrored here and in dgv_Vip_CellClick.
+            // Column indexes follow the layout of DgvVip and of the queries in btn_select_Click:
+            // 0 card, 1 name, 3 points, 4 total spent, 5 birthday, 7 phone. Any change to those
+            // select lists must be mirrored here and in dgv_Vip_CellClick.
             txt_cardID.Text = dgv_Vip.Rows[0].Cells[0].Value.ToString();
             txt_name.Text = dgv_Vip.Rows[0].Cells[1].Value.ToString();
             txt_birthday.Text = dgv_Vip.Rows[0].Cells[5].Value.ToString();
@@ -132,7 +133,7 @@ namespace JalmeNix.people
         /// </summary>
         private void DgvVip()
         {
-            string sql = "select VIPID 会员编号,VIPName 会员名字,Role 会员级别,Discount 折扣,"
+            string sql = "select VIPID 会员编号,VIPName 会员名字,Role 会员级别,"
                           + "Integral 积分,Money 消费金额,Birthday 生日,Calendar 历法,"
                           + "Phone 电话号码,CardDate 办卡日期,Remarks 备注 from VIP order by CardDate";
             DataTable table = new DataTable();
@@ -170,11 +171,17 @@ namespace JalmeNix.people
             SqlDataReader sdr = DBhelper.GetDataReader(sql);        //使用数据读取器获取以销售时间排序的源数据
             // Dates arrive in ascending order, so the value left after the loop is the latest one.
             // A member with no sales leaves lastTime empty.
-            while (sdr.Read())
+            try
             {
-                lastTime = sdr["销售日期"].ToString();      //从源数据中读取销售时间
+                while (sdr.Read())
+                {
+                    lastTime = sdr["销售日期"].ToString();      //从源数据中读取销售时间
+                }
             }
-            sdr.Close();
+            finally
+            {
+                sdr.Close();
+            }
             txt_last.Text = lastTime.ToString();            //获取销售时间中被读取的最后日期
         }
 
@@ -258,7 +265,7 @@ namespace JalmeNix.people
             try
             {
                 // A text that matches none of the three options leaves the grid as it was, and
-                // Selected then reloads the first row shown.
+                // Selected then reloads the first row shown, with its sales and last sale date.
                 if (cbb_type.Text.ToString() == "全部")
                 {
                     string sql = "select VIPID as 卡号,vipname as 姓名,role as 级别,Integral as 积分 ,money as 消费总额 ,birthday as 生日 ,calendar as 历法 ,phone as 手机,carddate as 办卡日期 ,remarks as 备注 from Vip";
@@ -283,6 +290,8 @@ namespace JalmeNix.people
                     dgv_Vip.DataSource = table;
                 }
                 Selected();
+                DgvVipSales();      //查询会员销售记录
+                LastSalesTime();    //查询会员最后消费时间
             }
             catch (Exception ex)
             {

@@ -13,8 +13,8 @@ namespace JalmeNix.sales
         /// </summary>
         public double moneys = 0;
         /// <summary>
-        /// These are static, so they keep their values across forms. EnteringAll records whatever
-        /// odds() last stored.
+        /// These are static. Each checkout form starts them at 0, and printing the receipt runs
+        /// odds() on the cash typed, so EnteringAll records this sale's cash and change.
         /// </summary>
         public static double odd;
         public static double Collectmoney;
@@ -32,6 +32,8 @@ namespace JalmeNix.sales
             lbl_time.Text = "当前时间：" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             lbl_operator.Text = "操作员：" + salseForm.username;
             Serial_ID = salseForm.SerialID;
+            Collectmoney = 0;
+            odd = 0;
             lbl_SerialID.Text = "流水号:" + Serial_ID;
             LoadSales();
             txt_Discount.Text = DiscountForm.Money.ToString();
@@ -171,18 +173,28 @@ namespace JalmeNix.sales
         /// </summary>
         private void toolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            odds();
+            try
+            {
+                odds();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("请联系管理员处理异常！\n异常原因：\n" + ex.Message);
+            }
         }
 
         private void btn_stamp_Click(object sender, EventArgs e)
         {
             try
             {
+                odds();
                 EnteringAll();
             }
             catch (Exception ex)
             {
+                // The checkout stays open and is not reported as done.
                 MessageBox.Show("请联系管理员处理异常！\n异常原因：\n" + ex.Message);
+                return;
             }
             DiscountForm.Money = 0;//抵现只用于本单
             MessageBox.Show("已结账！此页面关闭");

@@ -290,7 +290,8 @@ namespace JalmeNix.store
                 }
                 else
                 {
-                    MessageBox.Show("Type添加失败！");
+                    // Stops btn_add_Click here, so no goods are saved under an earlier TypeID.
+                    throw new Exception("Type添加失败！");
                 }
             }
             //名称
@@ -335,8 +336,8 @@ namespace JalmeNix.store
                     GoodsID = dt.Rows[0][0].ToString();
                     // The update writes the running total Quantitys and stores loginForm.userID as
                     // GodownID.
-                    string update = "update Goods set TypeID='{0}',GoodsName='{1}',StorePrice='{2}',SalePrice='{3}',Company='{4}',Quantity='{5}',GodownID='{6}',Remarks='{7}' where GoodsID='{8}'";
-                    string updateGoods = string.Format(update, Quote(this.TypeID), Quote(GoodsName), Quote(StorePrice), Quote(SalesPrice), Quote(Company), Quantitys, loginForm.userID, Quote(Remarks), Quote(GoodsID));
+                    string update = "update Goods set TypeID='{0}',GoodsName='{1}',StorePrice='{2}',SalePrice='{3}',Company='{4}',Quantity='{5}',GodownID='{6}',Remarks='{7}',Unit='{9}' where GoodsID='{8}'";
+                    string updateGoods = string.Format(update, Quote(this.TypeID), Quote(GoodsName), Quote(StorePrice), Quote(SalesPrice), Quote(Company), Quantitys, loginForm.userID, Quote(Remarks), Quote(GoodsID), Quote(Unit));
                     bool bGoods = DBhelper.ExecuteNonQuery(updateGoods);
                     if (bGoods)
                     {
@@ -345,6 +346,7 @@ namespace JalmeNix.store
                     else
                     {
                         MessageBox.Show("Goods更新失败！");
+                        return;
                     }
                 }
                 else//添加
@@ -367,6 +369,7 @@ namespace JalmeNix.store
                     else
                     {
                         MessageBox.Show("Goods添加失败！");
+                        return;
                     }
                 }
                 //商品详情表
@@ -379,8 +382,8 @@ namespace JalmeNix.store
         }
 
         /// <summary>
-        /// Appends one intake record after either branch of btn_add_Click, whether or not that
-        /// write succeeded. It logs the entered amount, not the new total, and values it at the
+        /// Appends one intake record after either branch of btn_add_Click, once that write has
+        /// succeeded. It logs the entered amount, not the new total, and values it at the
         /// sale price, so 5 units at 3.5 log 17.5. double.Parse uses the current culture, so the
         /// decimal separator depends on the machine.
         /// </summary>

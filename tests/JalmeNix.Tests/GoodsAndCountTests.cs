@@ -85,6 +85,11 @@ namespace JalmeNix.Tests
 
             Ui.Click(store, "f5ToolStripMenuItem_Click");
             Assert.Contains(Rows(Ui.Control<DataGridView>(store, "dgv_Goods")), r => code.Equals(r.Cells[0].Value));
+
+            // A new unit typed for known goods is kept.
+            Ui.Control<TextBox>(store, "txt_Unit").Text = "盒";
+            Ui.Messages(() => Ui.Click(store, "btn_add_Click"));
+            Assert.Equal("盒", Ui.Scalar("select Unit from Goods where BarCode=@p0", code));
         }
 
         [Fact]

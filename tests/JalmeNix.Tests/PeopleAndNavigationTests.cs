@@ -60,6 +60,17 @@ namespace JalmeNix.Tests
             Ui.Control<TextBox>(vip, "txt_type").Text = "周";
             Ui.Click(vip, "btn_select_Click");
             Assert.Equal(Member(phone), Boxes(vip));
+            Assert.Empty(Ui.Control<DataGridView>(vip, "dgv_VipSales").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow));
+
+            // A search for a member with a sale shows that sale and its date.
+            Ui.Query("insert into Sales(SerialID,SalesDate,BarCode,GoodsID,Quantity,StorePrice,Discount,SalePrice,Money,CashierID,VIPID) "
+                + "select 0,@p1,BarCode,GoodsID,1,SalePrice,1,SalePrice,SalePrice,4,@p0 from Goods where BarCode='6901234567890'", "13800000002", DateTime.Today);
+            Ui.Control<ComboBox>(vip, "cbb_type").SelectedItem = "卡号";
+            Ui.Control<TextBox>(vip, "txt_type").Text = "13800000002";
+            Ui.Click(vip, "btn_select_Click");
+            Assert.Equal(Convert.ToInt32(Ui.Scalar("select count(*) from Sales where VIPID='13800000002'")),
+                Ui.Control<DataGridView>(vip, "dgv_VipSales").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+            Assert.NotEqual("", Ui.Control<TextBox>(vip, "txt_last").Text);
 
             Ui.Control<ComboBox>(vip, "cbb_type").SelectedItem = "全部";
             Ui.Click(vip, "btn_select_Click");
@@ -77,6 +88,28 @@ namespace JalmeNix.Tests
 
             Assert.Equal(new[] { "删除成功" }, Ui.Messages(() => Ui.Click(vip, "lab_delete_Click")));
             Assert.Empty(Ui.Query("select * from VIP where VIPID=@p0", phone).Rows);
+        }
+
+        [Fact]
+        public void Members_WithNoMemberToShow_StillEnableOnlyTheModulesOfTheRole()
+        {
+            DataTable members = Ui.Query("select * from VIP");
+            Ui.Query("delete from VIP");
+            try
+            {
+                Ui.LogInAs("4", "收银员", "赵敏");
+                VipForm vip = new VipForm();
+                Assert.Single(Ui.Open(vip));
+                Assert.Equal(new[] { true, false, true, true, false, false },
+                    new[] { "pb_Sales", "pb_InStore", "pb_Select", "pb_VIP", "pb_Count", "pb_Employee" }.Select(n => Ui.Control<PictureBox>(vip, n).Enabled));
+            }
+            finally
+            {
+                foreach (DataRow member in members.Rows)
+                {
+                    Ui.Query("insert VIP values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10)", member.ItemArray);
+                }
+            }
         }
 
         static DataGridViewRow Select(DataGridView grid, Func<DataGridViewRow, bool> which)
@@ -108,6 +141,12 @@ namespace JalmeNix.Tests
             Assert.Equal(new object[] { name, "123456", "收银员", "销售部" },
                 Ui.Query("select UserName,Pwd,Role,Department from UserLogin where UserID=@p0", id).Rows[0].ItemArray);
 
+            // A second employee of the same name gets a login of its own.
+            Assert.Equal(new[] { "员工信息已添加成功!", "登录ID添加成功!" }, Ui.Messages(() => Ui.Click(form, "tsbtn_add_Click")));
+            object namesake = Ui.Scalar("select max(EmployeeID) from employee where EmployeeName=@p0", name);
+            Assert.NotEqual(id, namesake);
+            Assert.Equal(name, Ui.Scalar("select UserName from UserLogin where UserID=@p0", namesake));
+
             Ui.Click(form, "tsbtn_new_Click");
             grid = Ui.Control<DataGridView>(form, "dgv_empolyee");
             DataGridViewRow row = Select(grid, r => name.Equals(r.Cells[1].Value));
@@ -124,6 +163,24 @@ namespace JalmeNix.Tests
             Assert.Equal(new[] { "删除成功!", "登录ID删除成功!" }, Ui.Messages(() => Ui.Click(form, "tsbtn_delet_Click")));
             Assert.Empty(Ui.Query("select * from employee where EmployeeID=@p0", id).Rows);
             Assert.Empty(Ui.Query("select * from UserLogin where UserID=@p0", id).Rows);
+            Ui.Click(form, "tsbtn_new_Click");
+            Select(Ui.Control<DataGridView>(form, "dgv_empolyee"), r => namesake.Equals(r.Cells[0].Value));
+            Assert.Equal(new[] { "删除成功!", "登录ID删除成功!" }, Ui.Messages(() => Ui.Click(form, "tsbtn_delet_Click")));
+        }
+
+        [Fact]
+        public void Employees_WithNoRowOrTheEmptyRowSelected_AreNotAddedUpdatedOrDeleted()
+        {
+            EmployeeForm form = new EmployeeForm();
+            Ui.Open(form);
+            DataGridView grid = Ui.Control<DataGridView>(form, "dgv_empolyee");
+            int count = Convert.ToInt32(Ui.Scalar("select count(*) from employee"));
+            grid.ClearSelection();
+            Assert.Empty(Ui.Messages(() => Ui.Click(form, "tsbtn_delet_Click")));
+            Assert.Equal(new[] { "必填项不能为空" }, Ui.Messages(() => Ui.Click(form, "tsbtn_update_Click")));
+            grid.Rows[grid.NewRowIndex].Selected = true;
+            Assert.Equal(new[] { "必填项不能为空" }, Ui.Messages(() => Ui.Click(form, "tsbtn_add_Click")));
+            Assert.Equal(count, Convert.ToInt32(Ui.Scalar("select count(*) from employee")));
         }
 
         [Fact]

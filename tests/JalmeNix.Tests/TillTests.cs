@@ -86,6 +86,12 @@ namespace JalmeNix.Tests
             Assert.Single(Scan("0000000000000"));
             Assert.Equal("￥14", Get<Label>("lbl_money").Text);
             Assert.Single(lines.Items);
+
+            // A second quantity for a line replaces the first in the total.
+            Scan(Noodles);
+            Quantity(3);
+            Quantity(2);
+            Assert.Equal("￥20", Get<Label>("lbl_money").Text);
         }
 
         [Fact]
@@ -111,6 +117,8 @@ namespace JalmeNix.Tests
         public void NonMemberSale_IsWrittenWithoutMember_SettledAndTakenOffStock()
         {
             int stock = Stock(Cola);
+            // The till was opened yesterday; the sale is made today.
+            Get<DateTimePicker>("date_sales").Value = DateTime.Now.AddDays(-1);
             Scan(Cola);
             Quantity(3);
             int serial = salseForm.SerialID;
@@ -119,8 +127,9 @@ namespace JalmeNix.Tests
             Assert.Equal("9.5", Ui.Control<TextBox>(accounts, "txt_odd").Text);
             Assert.Equal(1, Ui.Control<DataGridView>(accounts, "dgv_sales").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
 
-            var sale = Ui.Query("select VIPID,CashierID,StorePrice,Discount,SalePrice,Money,SalesID from Sales where SerialID=@p0", serial).Rows[0];
+            var sale = Ui.Query("select VIPID,CashierID,StorePrice,Discount,SalePrice,Money,SalesID,SalesDate from Sales where SerialID=@p0", serial).Rows[0];
             Assert.Equal(DBNull.Value, sale[0]);
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(sale[7]).Date);
             Assert.Equal(new object[] { 4, 3.5, 1.0, 3.5, 10.5 }, new[] { sale[1], sale[2], sale[3], sale[4], sale[5] });
             Assert.Equal(new[] { "已结账！此页面关闭" }, Ui.Messages(() => Ui.Click(accounts, "btn_stamp_Click")));
             var detail = Ui.Query("select Collect,odd from SalesDetail where SalesID=@p0", sale[6]).Rows[0];
@@ -166,6 +175,37 @@ namespace JalmeNix.Tests
             Settle(5);
             var sale = Ui.Query("select VIPID,Discount,SalePrice,Money from Sales where SerialID=@p0", serial).Rows[0];
             Assert.Equal(new object[] { DBNull.Value, 1.0, 3.0, 3.0 }, sale.ItemArray);
+        }
+
+        [Fact]
+        public void LookingUpNoMemberAfterAMember_SellsAtFullPrice()
+        {
+            ChooseMember("13800000001");
+            Get<ComboBox>("cb_VIP").SelectedIndex = 0;
+            Assert.Single(Ui.Messages(() => Ui.Click(till, "f2ToolStripMenuItem_Click")));
+            Assert.Equal(new[] { "", "1", "0" }, new[] { "txt_VIPname", "txt_discount", "txt_integral" }.Select(n => Get<TextBox>(n).Text));
+            Scan(Cola);
+            int serial = salseForm.SerialID;
+            Settle(5);
+            Assert.Equal(1.0, Ui.Scalar("select Discount from Sales where SerialID=@p0", serial));
+        }
+
+        [Fact]
+        public void Receipt_RecordsTheCashTyped_WithOrWithoutF4_AndAWrongAmountIsRefused()
+        {
+            Scan(Noodles);
+            int serial = salseForm.SerialID;
+            AccountsForm accounts = Settle(20);
+            Assert.Equal(new[] { "已结账！此页面关闭" }, Ui.Messages(() => Ui.Click(accounts, "btn_stamp_Click")));
+
+            Scan(Noodles);
+            accounts = Settle(5);
+            Ui.Control<TextBox>(accounts, "txt_collect").Text = "五元";
+            Assert.Single(Ui.Messages(() => Ui.Click(accounts, "toolStripMenuItem1_Click")));
+            Ui.Control<TextBox>(accounts, "txt_collect").Text = "10";
+            Assert.Equal(new[] { "已结账！此页面关闭" }, Ui.Messages(() => Ui.Click(accounts, "btn_stamp_Click")));
+            var detail = Ui.Query("select D.Collect,D.odd from SalesDetail D,Sales S where D.SalesID=S.SalesID and S.SerialID=@p0", serial + 1).Rows[0];
+            Assert.Equal(new object[] { 10.0, 7.0 }, detail.ItemArray);
         }
 
         [Fact]
