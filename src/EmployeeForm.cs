@@ -68,7 +68,7 @@ namespace JalmeNix
         /// <param name="e"></param>
         private void tsbtn_add_Click(object sender, EventArgs e)
         {
-            //未选中员工行或选中空白新行时不做处理
+            //未选中员工行或选中空白新行时提示必填项为空
             if (dgv_empolyee.SelectedRows.Count == 0 || dgv_empolyee.SelectedRows[0].IsNewRow)
             {
                 MessageBox.Show("必填项不能为空");
@@ -155,7 +155,7 @@ namespace JalmeNix
         /// <param name="e"></param>
         private void tsbtn_update_Click(object sender, EventArgs e)
         {
-            //未选中员工行或选中空白新行时不做处理
+            //未选中员工行或选中空白新行时提示必填项为空
             if (dgv_empolyee.SelectedRows.Count == 0 || dgv_empolyee.SelectedRows[0].IsNewRow)
             {
                 MessageBox.Show("必填项不能为空");

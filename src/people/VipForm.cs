@@ -437,6 +437,11 @@ namespace JalmeNix.people
         private void dgv_Vip_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             /*-----------------------------------------选中获取数据部分代码         begin -----------*/ 
+            //选中空白新行时不做处理
+            if (dgv_Vip.SelectedRows.Count == 0 || dgv_Vip.SelectedRows[0].IsNewRow)
+            {
+                return;
+            }
             this.txt_cardID.Text = dgv_Vip.SelectedRows[0].Cells[0].Value.ToString();
             this.txt_name.Text = dgv_Vip.SelectedRows[0].Cells[1].Value.ToString();
             this.txt_birthday.Text = dgv_Vip.SelectedRows[0].Cells[5].Value.ToString();

@@ -48,6 +48,10 @@ namespace JalmeNix.Tests
             Assert.Equal(Member(first), Boxes(vip));
             Assert.Equal(Convert.ToInt32(Ui.Scalar("select count(*) from Sales where VIPID=@p0", first)),
                 Ui.Control<DataGridView>(vip, "dgv_VipSales").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+            // A click that leaves no member row selected keeps the member shown.
+            grid.ClearSelection();
+            Ui.Click(vip, "dgv_Vip_CellClick", new DataGridViewCellEventArgs(0, grid.NewRowIndex));
+            Assert.Equal(Member(first), Boxes(vip));
 
             Ui.Click(vip, "lab_add_Click");
             AddVIPForm add = Application.OpenForms.OfType<AddVIPForm>().Last();
@@ -60,7 +64,7 @@ namespace JalmeNix.Tests
             Ui.Control<TextBox>(vip, "txt_type").Text = "周";
             Ui.Click(vip, "btn_select_Click");
             Assert.Equal(Member(phone), Boxes(vip));
-            Assert.Empty(Ui.Control<DataGridView>(vip, "dgv_VipSales").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow));
+            Assert.DoesNotContain(Ui.Control<DataGridView>(vip, "dgv_VipSales").Rows.Cast<DataGridViewRow>(), r => !r.IsNewRow);
 
             // A search for a member with a sale shows that sale and its date.
             Ui.Query("insert into Sales(SerialID,SalesDate,BarCode,GoodsID,Quantity,StorePrice,Discount,SalePrice,Money,CashierID,VIPID) "
