@@ -83,8 +83,6 @@ namespace JalmeNix.admin
 
         private void relieve()
         {
-            Screen[] sc;
-            sc = Screen.AllScreens;
             this.Cursor = new Cursor(Cursor.Current.Handle);
             // An empty rectangle releases the clip, so the cursor reaches every screen again.
             Cursor.Clip = Rectangle.Empty;
